@@ -14,13 +14,13 @@ namespace Evritra.Modern.Contracts.Fan.Example
         private static int Main(string[] args)
         {
             var constants = ContractConstants.Get;
-            var names = typeof(ContractConstants).GetProperties(BindingFlags.Public | BindingFlags.Instance);
-            var dataTypes = names.Where(name => name.Name.StartsWith("DataType")).Select(name => (string)name.GetValue(constants)).ToArray();
+            var properties = typeof(ContractConstants).GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            var dataTypes = properties.Where(property => property.Name.StartsWith("DataType")).Select(property => (string)property.GetValue(constants)).ToArray();
             if (args.Length == 0)
             {
-                foreach (var name in names)
+                foreach (var property in properties)
                 {
-                    Console.WriteLine("{0}: {1}", name.Name, name.GetValue(constants));
+                    Console.WriteLine("{0}: {1}", property.Name, property.GetValue(constants));
                 }
 
                 return 0;
