@@ -53,11 +53,10 @@ namespace Evritra.Modern.Contracts.Fan
         /// <summary>
         /// Contains DaysOfMonth elements that indicate the days of the month (1 through 31) on which the task runs.
         /// </summary>
-        [XmlElement(ElementName = "DaysOfWeek")]
+        [XmlElement(ElementName = "DaysOfMonth")]
         public DaysOfMonthType RepeatOnMonthDay
         {
-            // The element name is "DaysOfWeek" even though the values are days of the month, for
-            // example D1 | Last giving "1 Last".
+            // For example D1 | Last gives "1 Last".
             get;
             set;
         }

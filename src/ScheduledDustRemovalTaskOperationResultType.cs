@@ -61,5 +61,11 @@ namespace Evritra.Modern.Contracts.Fan
         /// </summary>
         [XmlEnum(Name = "unknown")]
         Unknown,
+
+        /// <summary>
+        /// Indicates the task already exists.
+        /// </summary>
+        [XmlEnum(Name = "task already exist")]
+        TaskAlreadyExist,
     }
 }

@@ -36,7 +36,7 @@ namespace Evritra.Modern.Contracts.Fan.Tests
             Assert.Contains("<RepeatIntervalUnit>Monthly</RepeatIntervalUnit>", document);
             Assert.Contains("<RepeatOnWeekdays>Mon Fri</RepeatOnWeekdays>", document);
             Assert.Contains("<RepeatIntervalInMonths>Jan Mar</RepeatIntervalInMonths>", document);
-            Assert.Contains("<DaysOfWeek>1 Last</DaysOfWeek>", document);
+            Assert.Contains("<DaysOfMonth>1 Last</DaysOfMonth>", document);
             Assert.Contains("<Weeks>1st Last</Weeks>", document);
             Assert.True(task.IsSuccess);
             Assert.Equal(ScheduledDustRemovalTaskOperationResultType.AddNew, task.ResultCode);
@@ -52,6 +52,7 @@ namespace Evritra.Modern.Contracts.Fan.Tests
             Assert.Equal(DaysOfMonthType.D1 | DaysOfMonthType.Last, task.MonthlyRepeatInterval.DaysOnMonthly.RepeatOnMonthDay);
             Assert.Equal(WeeksOfMonthType.First | WeeksOfMonthType.Last, task.MonthlyRepeatInterval.WeeksAndDaysOnMonthly.WeeksOfTheMonth);
             Assert.Equal(DayOfWeekType.Sunday, task.MonthlyRepeatInterval.WeeksAndDaysOnMonthly.DaysOfWeek);
+            Assert.Equal(ScheduledDustRemovalTaskOperationResultType.TaskAlreadyExist, Xml.Read<ScheduledDustRemovalTask>("<ScheduledDustRemovalTask StatusCode=\"task already exist\" />").ResultCode);
         }
 
         [Fact]
