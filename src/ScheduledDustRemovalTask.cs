@@ -175,7 +175,7 @@ namespace Evritra.Modern.Contracts.Fan
         /// The date and time in which the task will be active.
         /// </summary>
         [XmlElement("StartDateTime")]
-        public string XmlDateCreatedDoNotUse
+        public string XmlStartDateTimeDoNotUse
         {
             get
             {
