@@ -39,7 +39,7 @@ namespace Evritra.Modern.Contracts.Fan
                         // The key is the XmlEnum name where one exists, otherwise the member name.
                         var attribute = typeof(CapabilityType).GetMember(single.ToString()).FirstOrDefault().GetCustomAttribute<XmlEnumAttribute>();
                         var key = attribute == null ? single.ToString() : attribute.Name;
-                        capabilityList.Add(new Capability() { Key = key.ToString(), Value = System.Boolean.TrueString.ToLower() });
+                        capabilityList.Add(new Capability() { Key = key, Value = System.Boolean.TrueString.ToLower() });
                     }
                 }
 

@@ -148,7 +148,7 @@ namespace Evritra.Modern.Contracts.Fan
                 var taskGuid = System.Guid.Empty;
                 if (Guid.TryParse(value, out taskGuid))
                 {
-                    TaskGuid = (System.Guid)taskGuid;
+                    TaskGuid = taskGuid;
                 }
             }
         }
